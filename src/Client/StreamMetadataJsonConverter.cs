@@ -19,7 +19,7 @@ internal sealed class StreamMetadataJsonConverter : JsonConverter<StreamMetadata
 		StreamAcl?      acl            = null;
 
 		using var custom       = new MemoryStream();
-		var       customWriter = new Utf8JsonWriter(custom);
+		using var customWriter = new Utf8JsonWriter(custom);
 		var       customKeys   = 0;
 		customWriter.WriteStartObject();
 

@@ -27,7 +27,7 @@ public class JsonTests {
 		Assert.Equal(expected, json);
 		Assert.Equal(TimeSpan.FromHours(2), back.MaxAge);
 		Assert.Equal(new StreamPosition(10), back.TruncateBefore);
-		Assert.Equal(["ops", "billing"], back.Acl!.WriteRoles);
+		Assert.Equal(["ops", "billing"], back.Acl!.WriteRoles!);
 		Assert.Equal("billing", back.CustomMetadata!.RootElement.GetProperty("owner").GetString());
 		Assert.Equal(expected, JsonSerializer.Serialize(back, Context.StreamMetadata));
 	}
@@ -36,8 +36,8 @@ public class JsonTests {
 	public void AclRolesReadAsOneStringOrAnArray() {
 		var metadata = JsonSerializer.Deserialize("""{"$acl":{"$r":"$all","$w":["ops","billing"]}}""", Context.StreamMetadata)!;
 
-		Assert.Equal(["$all"], metadata.Acl!.ReadRoles);
-		Assert.Equal(["ops", "billing"], metadata.Acl.WriteRoles);
+		Assert.Equal(["$all"], metadata.Acl!.ReadRoles!);
+		Assert.Equal(["ops", "billing"], metadata.Acl.WriteRoles!);
 		Assert.Null(metadata.Acl.DeleteRoles);
 		Assert.Null(metadata.MaxCount);
 		Assert.Null(metadata.CustomMetadata);
@@ -60,7 +60,7 @@ public class JsonTests {
 		var back = JsonSerializer.Deserialize(json, Context.SystemSettings)!;
 
 		Assert.Equal(expected, json);
-		Assert.Equal(["$admins"], back.SystemStreamAcl!.WriteRoles);
+		Assert.Equal(["$admins"], back.SystemStreamAcl!.WriteRoles!);
 		Assert.Equal(expected, JsonSerializer.Serialize(back, Context.SystemSettings));
 	}
 
@@ -88,6 +88,6 @@ public class JsonTests {
 			"""{"traceId":"4bf92f3577b34da6a3ce929d0e0e4736","spanId":"00f067aa0ba902b7"}""",
 			JsonSerializer.Serialize(new TracingMetadata("4bf92f3577b34da6a3ce929d0e0e4736", "00f067aa0ba902b7"), Context.TracingMetadata)
 		);
-		Assert.Equal("""{"Owner":"billing"}""", JsonSerializer.Serialize(new Dictionary<string, string> { ["Owner"] = "billing" }, Context.DictionaryStringString));
+		Assert.Equal("""{"traceparent":"00-4bf9-00f0-01"}""", JsonSerializer.Serialize(new Dictionary<string, string> { ["traceparent"] = "00-4bf9-00f0-01" }, Context.DictionaryStringString));
 	}
 }
