@@ -20,6 +20,19 @@ public class DiagnosticsTests {
 	}
 
 	[Fact]
+	public void ChannelTargetWithoutAPortOrWithAnIPv6AddressIsTagged() {
+		using var defaultPort = GrpcChannel.ForAddress("https://db.example.com:443");
+		using var ipv6        = GrpcChannel.ForAddress("http://[::1]:2113");
+
+		var withoutPort = new ActivityTagsCollection().WithGrpcChannelServerTags(new ChannelInfo(defaultPort));
+		var withIPv6    = new ActivityTagsCollection().WithGrpcChannelServerTags(new ChannelInfo(ipv6));
+
+		Assert.Equal([new("server.address", "db.example.com")], withoutPort);
+		Assert.Equal("[::1]", withIPv6["server.address"]);
+		Assert.Equal(2113, withIPv6["server.port"]);
+	}
+
+	[Fact]
 	public void NoChannelLeavesTheTags() =>
 		Assert.Equal([Existing], new ActivityTagsCollection { Existing }.WithGrpcChannelServerTags(null));
 

@@ -14,10 +14,11 @@ internal static class ActivityTagsCollectionExtensions {
 		if (channelInfo is null)
 			return tags;
 
-		// Expects Target as "host:port"; "db:5000" tags address "db" and port 5000.
-		var uri = channelInfo.Channel.Target.Split(':');
-		return tags.WithRequiredTag("server.address", uri[0])
-			.WithRequiredTag("server.port", int.Parse(uri[1]));
+		// Target is "host:port", such as "db:5000" or "[::1]:5000", or "host" alone when the channel
+		// uses its scheme's default port, which then is not tagged.
+		var uri = new Uri($"tcp://{channelInfo.Channel.Target}");
+		tags.WithRequiredTag("server.address", uri.Host);
+		return uri.IsDefaultPort ? tags : tags.WithRequiredTag("server.port", uri.Port);
 	}
 
 	[MethodImpl(MethodImplOptions.AggressiveInlining)]
